@@ -1,0 +1,13 @@
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+namespace ___zalroto
+{
+    [StandardModule]
+    internal sealed class AppLifecycle
+    {
+        static AppLifecycle()
+        {
+        }
+    }
+}
