@@ -18,6 +18,24 @@ namespace ___zalroto
         private readonly static ThreadInstance<Microsoft.VisualBasic.ApplicationServices.User> Q = new ThreadInstance<Microsoft.VisualBasic.ApplicationServices.User>();
         private static ThreadInstance<FormCollection> T = new ThreadInstance<FormCollection>();
         private readonly static ThreadInstance<ServiceCollection> S = new ThreadInstance<ServiceCollection>();
+
+        internal static The_Passguard.My.MyApplication k
+        {
+            [DebuggerHidden]
+            get
+            {
+                return R.Instance;
+            }
+        }
+
+        internal static FormCollection m
+        {
+            [DebuggerHidden]
+            get
+            {
+                return T.Instance;
+            }
+        }
         [MyGroupCollection("System.Windows.Forms.Form", "Create__Instance__", "Dispose__Instance__", "My.MyProject.Forms"), EditorBrowsable(EditorBrowsableState.Never)]
         internal sealed partial class FormCollection
         {
@@ -48,6 +66,108 @@ namespace ___zalroto
             public MonitorService Monitor;
 
             public ReportWriter Reporter;
+
+            public The_Passguard.Main Main
+            {
+                get
+                {
+                    this.MainWindow = bb<The_Passguard.Main>(this.MainWindow);
+                    return this.MainWindow;
+                }
+                set
+                {
+                    if ((object)value == (object)this.MainWindow)
+                        return;
+                    if (value != default(The_Passguard.Main))
+                        throw new System.ArgumentException(StringDecoder.na("oMPOZMKF\u001F\\^Q\u001FPQSF\u001F]Z\u001FLZK\u001FKP\u001FqPKWVQX"));
+                    this.be<The_Passguard.Main>(ref this.MainWindow);
+                }
+            }
+
+            public MonitorService x
+            {
+                get
+                {
+                    this.Monitor = bb<MonitorService>(this.Monitor);
+                    return this.Monitor;
+                }
+                set
+                {
+                    if ((object)value == (object)this.Monitor)
+                        return;
+                    if (value != default(MonitorService))
+                        throw new System.ArgumentException(StringDecoder.na("oMPOZMKF\u001F\\^Q\u001FPQSF\u001F]Z\u001FLZK\u001FKP\u001FqPKWVQX"));
+                    this.be<MonitorService>(ref this.Monitor);
+                }
+            }
+
+            public PasswordForm u
+            {
+                get
+                {
+                    this.LoginForm = bb<PasswordForm>(this.LoginForm);
+                    return this.LoginForm;
+                }
+                set
+                {
+                    if ((object)value == (object)this.LoginForm)
+                        return;
+                    if (value != default(PasswordForm))
+                        throw new System.ArgumentException(StringDecoder.na("oMPOZMKF\u001F\\^Q\u001FPQSF\u001F]Z\u001FLZK\u001FKP\u001FqPKWVQX"));
+                    this.be<PasswordForm>(ref this.LoginForm);
+                }
+            }
+
+            public ReportWriter w
+            {
+                get
+                {
+                    this.Reporter = bb<ReportWriter>(this.Reporter);
+                    return this.Reporter;
+                }
+                set
+                {
+                    if ((object)value == (object)this.Reporter)
+                        return;
+                    if (value != default(ReportWriter))
+                        throw new System.ArgumentException(StringDecoder.na("oMPOZMKF\u001F\\^Q\u001FPQSF\u001F]Z\u001FLZK\u001FKP\u001FqPKWVQX"));
+                    this.be<ReportWriter>(ref this.Reporter);
+                }
+            }
+
+            [DebuggerHidden]
+            private static T bb<T>(T Instance) where T : Form, new()
+            {
+                if (Instance == null || Instance.IsDisposed)
+                {
+                    if (y != null)
+                    {
+                        if (y.ContainsKey(typeof(T)))
+                            throw new InvalidOperationException();
+                    }
+                    else
+                    {
+                        y = new Hashtable();
+                    }
+                    y.Add(typeof(T), null);
+                    try
+                    {
+                        return new T();
+                    }
+                    finally
+                    {
+                        y.Remove(typeof(T));
+                    }
+                }
+                return Instance;
+            }
+
+            [DebuggerHidden]
+            private void be<T>(ref T instance) where T : Form
+            {
+                instance.Dispose();
+                instance = default(T);
+            }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [DebuggerHidden]

@@ -9,5 +9,10 @@ namespace ___zalroto
         static AppLifecycle()
         {
         }
+
+        public static void bk()
+        {
+            AppState.a.Save();
+        }
     }
 }

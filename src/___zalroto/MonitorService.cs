@@ -1,0 +1,29 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+namespace ___zalroto
+{
+    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+    public sealed class MonitorService : System.Windows.Forms.Form
+    {
+        public MonitorService()
+        {
+            Shown += new EventHandler(MonitorService_Shown);
+            FormBorderStyle = FormBorderStyle.None;
+            ShowInTaskbar = false;
+            ClientSize = new Size(1, 1);
+            Opacity = 0;
+        }
+
+        private void MonitorService_Shown(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(AppState.a.PasswordHash, "", false) == 0)
+            {
+                MyHost.m.ActivePassphrase.Show();
+                return;
+            }
+            MyHost.m.u.Show();
+        }
+    }
+}
