@@ -2182,7 +2182,7 @@ namespace The_Passguard
 					string current = enumerator.Current;
 					string expression = current;
 					char[] separator = new char[1] {
-						'/'
+						StringDecoder.na("\u0010")[0]
 					};
 					string[] array = expression.Split(separator, 2);
 					string text = array[0];
