@@ -102,6 +102,8 @@ namespace The_Passguard
 			{
 				if (disposing && components != null) {
 					components.Dispose();
+					// Mono's NotifyIcon is not added to components; left to its finalizer it hangs the exit.
+					TrayIcon.Dispose();
 				}
 			}
 			finally
