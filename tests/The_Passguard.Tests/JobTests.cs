@@ -1,0 +1,294 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Windows.Forms;
+using ___zalroto;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace The_Passguard.Tests
+{
+    // Each test starts from closed forms, a stored master password "secret", no entries, and a
+    // language that no branch compares, so that no message box stops the run.
+    public class JobTests
+    {
+        public JobTests()
+        {
+            MyHost.m.Main = null;
+            MyHost.m.x = null;
+            MyHost.m.u = null;
+            MyHost.m.w = null;
+            MyHost.m.ActivePassphrase = null;
+            AppState.a.Language = "none";
+            AppState.a.PasswordHash = Hash("secret");
+            AppState.a.locked.Clear();
+            AppState.a.idle = false;
+            AppState.a.au = false;
+        }
+
+        private static string Hash(string text)
+        {
+            return Convert.ToBase64String(new SHA512CryptoServiceProvider().ComputeHash(Encoding.UTF8.GetBytes(text)));
+        }
+
+        private static void Invoke(object target, string method)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        private static Main ShowMain()
+        {
+            Main main = MyHost.m.Main;
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        private static void Generate(Main main, string account, int count, int length)
+        {
+            main.AccountNameTextBox.Text = account;
+            main.CountNumericUpDown.Value = count;
+            main.LengthNumericUpDown.Value = length;
+            main.GeneratePasswordButton.PerformClick();
+        }
+
+        [Fact]
+        public void StartOpensFirstRunWithoutPasswordAndLoginWithOne()
+        {
+            AppState.a.PasswordHash = "";
+            MyHost.m.x.Show();
+            Application.DoEvents();
+            Assert.True(MyHost.m.PassphraseSlot.Visible);
+            Assert.Null(MyHost.m.LoginForm);
+
+            MyHost.m.x = null;
+            MyHost.m.ActivePassphrase = null;
+            AppState.a.PasswordHash = Hash("secret");
+            MonitorService monitor = MyHost.m.x;
+            monitor.Show();
+            Application.DoEvents();
+            Assert.True(MyHost.m.LoginForm.Visible);
+            Assert.Null(MyHost.m.PassphraseSlot);
+            Assert.True(monitor.IsDisposed);
+        }
+
+        [Fact]
+        public void FirstRunStoresTheHashOfATypedPasswordAndNothingForAnEmptyOne()
+        {
+            AppState.a.PasswordHash = "";
+            LoginForm first = MyHost.m.ActivePassphrase;
+            first.Show();
+            first.SaveButton.PerformClick();
+            Assert.Equal("", AppState.a.PasswordHash);
+            Assert.Null(MyHost.m.LoginForm);
+
+            first.PasswordBox.Text = "new master";
+            first.SaveButton.PerformClick();
+            Application.DoEvents();
+            Assert.Equal(Hash("new master"), AppState.a.PasswordHash);
+            Assert.True(MyHost.m.LoginForm.Visible);
+            Assert.True(first.IsDisposed);
+        }
+
+        [Fact]
+        public void LoginOpensTheMainWindowOnlyForTheRightPassword()
+        {
+            PasswordForm login = MyHost.m.u;
+            login.Show();
+            Application.DoEvents();
+            login.PasswordBox.Text = "wrong";
+            login.SubmitButton.PerformClick();
+            Assert.True(login.Visible);
+            Assert.Null(MyHost.m.MainWindow);
+
+            login.PasswordBox.Text = "secret";
+            login.SubmitButton.PerformClick();
+            Application.DoEvents();
+            Assert.True(MyHost.m.MainWindow.Visible);
+            Assert.True(login.IsDisposed);
+        }
+
+        [Fact]
+        public void GenerateAddsTheCountOfEntriesOfTheLengthAndNoneWithoutAnAccount()
+        {
+            Main main = ShowMain();
+            Generate(main, "", 2, 5);
+            Assert.Empty(main.AccountsListView.Items);
+            Assert.Empty(AppState.a.locked);
+
+            Generate(main, "mail", 3, 8);
+            Assert.Equal(3, main.AccountsListView.Items.Count);
+            Assert.Equal(3, AppState.a.locked.Count);
+            foreach (ListViewItem item in main.AccountsListView.Items)
+            {
+                Assert.Equal("mail", item.Text);
+                Assert.Equal(8, item.SubItems[1].Text.Length);
+            }
+        }
+
+        [Fact]
+        public void ANewMainWindowListsTheStoredEntriesWithTheirPasswords()
+        {
+            Main main = ShowMain();
+            Generate(main, "bank", 2, 12);
+            string first = main.AccountsListView.Items[0].SubItems[1].Text;
+            string second = main.AccountsListView.Items[1].SubItems[1].Text;
+
+            MyHost.m.Main = null;
+            main = ShowMain();
+            Assert.Equal(2, main.AccountsListView.Items.Count);
+            Assert.Equal("bank", main.AccountsListView.Items[0].Text);
+            Assert.Equal(first, main.AccountsListView.Items[0].SubItems[1].Text);
+            Assert.Equal(second, main.AccountsListView.Items[1].SubItems[1].Text);
+        }
+
+        [Fact]
+        public void CopyPutsTheFocusedPasswordOnTheClipboard()
+        {
+            Main main = ShowMain();
+            Generate(main, "shop", 2, 10);
+            ListViewItem item = main.AccountsListView.Items[1];
+            main.AccountsListView.FocusedItem = item;
+            Invoke(main.CopyActionLabel, "OnClick");
+            Assert.Equal(item.SubItems[1].Text, Clipboard.GetText());
+        }
+
+        [Fact]
+        public void RemoveTakesTheFocusedEntryFromTheListAndTheStore()
+        {
+            Main main = ShowMain();
+            Generate(main, "shop", 2, 10);
+            ListViewItem item = main.AccountsListView.Items[0];
+            string kept = AppState.a.locked[1];
+            main.AccountsListView.FocusedItem = item;
+            Invoke(main.RemoveActionLabel, "OnClick");
+            Assert.Single(main.AccountsListView.Items);
+            Assert.DoesNotContain(item, main.AccountsListView.Items.Cast<ListViewItem>());
+            Assert.Equal(new[] { kept }, AppState.a.locked.Cast<string>());
+        }
+
+        [Fact]
+        public void ChangePasswordStoresTheNewHash()
+        {
+            Main main = ShowMain();
+            main.CurrentPasswordTextBox.Text = "secret";
+            main.NewPasswordTextBox.Text = "other";
+            main.ConfirmPasswordTextBox.Text = "other";
+            main.ChangePasswordButton.PerformClick();
+            Assert.Equal(Hash("other"), AppState.a.PasswordHash);
+        }
+
+        [Theory]
+        [InlineData("bad", "other", "other")]
+        [InlineData("secret", "other", "")]
+        [InlineData("secret", "other", "another")]
+        public void ChangePasswordKeepsTheHashOnAWrongCurrentAnEmptyConfirmOrAMismatch(string current, string next, string confirm)
+        {
+            Main main = ShowMain();
+            main.CurrentPasswordTextBox.Text = current;
+            main.NewPasswordTextBox.Text = next;
+            main.ConfirmPasswordTextBox.Text = confirm;
+            main.ChangePasswordButton.PerformClick();
+            Assert.Equal(Hash("secret"), AppState.a.PasswordHash);
+        }
+
+        [Fact]
+        public void SettingsTabSetsTheSettingsAndShowsTheStoredOnes()
+        {
+            Main main = ShowMain();
+            main.IdleCheckBox.Checked = true;
+            main.StartupCheckBox.Checked = true;
+            main.LanguageComboBox.SelectedIndex = 1;
+            Assert.True(AppState.a.idle);
+            Assert.True(AppState.a.au);
+            Assert.Equal("OK", AppState.a.Language);
+
+            AppState.a.idle = false;
+            AppState.a.Language = "ZL";
+            Invoke(main.SettingsTabLabel, "OnClick");
+            AppState.a.Language = "none";
+            Assert.False(main.IdleCheckBox.Checked);
+            Assert.True(main.StartupCheckBox.Checked);
+            Assert.Equal(2, main.LanguageComboBox.SelectedIndex);
+            Assert.Equal(0, main.Controls.GetChildIndex(main.SettingsPanel));
+        }
+
+        [Fact]
+        public void SavedSettingsAreReadBackFromDisk()
+        {
+            AppState.a.PasswordHash = Hash("kept");
+            AppState.a.idle = true;
+            AppState.a.locked.Add("mail" + StringDecoder.na("\u0010") + "cipher");
+            AppLifecycle.bk();
+
+            AppState.a.PasswordHash = "";
+            AppState.a.idle = false;
+            AppState.a.locked.Clear();
+            AppState.a.Reload();
+            Assert.Equal(Hash("kept"), AppState.a.PasswordHash);
+            Assert.True(AppState.a.idle);
+            Assert.Equal(new[] { "mail\u0010cipher" }, AppState.a.locked.Cast<string>());
+        }
+
+        [Theory]
+        [InlineData(true, false)]
+        [InlineData(false, true)]
+        public void IdleTimerHidesTheMainWindowOnlyWhenIdleIsOn(bool idle, bool visible)
+        {
+            AppState.a.idle = idle;
+            Main main = ShowMain();
+            Invoke(main, "OnLostFocus");
+            Assert.Equal(idle, main.IdleTimer.Enabled);
+            Invoke(main.IdleTimer, "OnTick");
+            Assert.Equal(visible, main.Visible);
+            Assert.False(main.IdleTimer.Enabled);
+        }
+
+        [Fact]
+        public void TabLabelsBringTheirPanelsForward()
+        {
+            Main main = ShowMain();
+            var tabs = new[]
+            {
+                Tuple.Create<Control, Control>(main.GenerateTabLabel, main.GeneratePanel),
+                Tuple.Create<Control, Control>(main.PasswordsTabLabel, main.ListPanel),
+                Tuple.Create<Control, Control>(main.ChangePasswordTabLabel, main.ChangePasswordPanel),
+                Tuple.Create<Control, Control>(main.AccountsTabLabel, main.ListPanel),
+                Tuple.Create<Control, Control>(main.MainTabLabel, main.SettingsPanel),
+            };
+            foreach (var tab in tabs)
+            {
+                Invoke(tab.Item1, "OnClick");
+                Assert.Equal(0, main.Controls.GetChildIndex(tab.Item2));
+            }
+        }
+
+        [Fact]
+        public void TrayMenuShowsANewLoginAfterTheLastClosed()
+        {
+            Main main = ShowMain();
+            PasswordForm closed = MyHost.m.u;
+            closed.Show();
+            closed.Close();
+            Application.DoEvents();
+            main.TrayMenu.Items[0].PerformClick();
+            Application.DoEvents();
+            Assert.NotSame(closed, MyHost.m.LoginForm);
+            Assert.True(MyHost.m.LoginForm.Visible);
+        }
+
+        [Fact]
+        public void AboutShowsTheProductNameAndVersion()
+        {
+            Main main = ShowMain();
+            Invoke(main.AboutTabLabel, "OnClick");
+            Assembly program = typeof(Main).Assembly;
+            Assert.True(MyHost.m.Reporter.Visible);
+            Assert.Equal(program.GetCustomAttribute<AssemblyProductAttribute>().Product + " " + program.GetName().Version, MyHost.m.Reporter.InfoLabel.Text);
+        }
+    }
+}
