@@ -602,7 +602,8 @@ namespace The_Passguard
 			SettingsBarPanel.Name = StringDecoder.na("o^QZS\r");
 			SettingsBarPanel.Size = new Size(541, 35);
 			SettingsBarPanel.TabIndex = 17;
-			MainTabLabel.AutoSize = true;
+			// Kept at its designed size: its stored text is empty and would shrink it to nothing
+			MainTabLabel.AutoSize = false;
 			MainTabLabel.Font = new Font(StringDecoder.na("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			MainTabLabel.ForeColor = Color.WhiteSmoke;
 			MainTabLabel.Location = new Point(3, 7);
@@ -625,7 +626,8 @@ namespace The_Passguard
 			GenerateBarPanel.Name = StringDecoder.na("o^QZS\u000C");
 			GenerateBarPanel.Size = new Size(541, 35);
 			GenerateBarPanel.TabIndex = 17;
-			SettingsTabLabel.AutoSize = true;
+			// Kept at its designed size: its stored text is empty and would shrink it to nothing
+			SettingsTabLabel.AutoSize = false;
 			SettingsTabLabel.Font = new Font(StringDecoder.na("rV\\MPLPYK\u001Fl^QL\u001FlZMVY"), 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			SettingsTabLabel.ForeColor = Color.WhiteSmoke;
 			SettingsTabLabel.Location = new Point(3, 7);

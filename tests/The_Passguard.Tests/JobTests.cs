@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
@@ -209,7 +210,7 @@ namespace The_Passguard.Tests
 
             AppState.a.idle = false;
             AppState.a.Language = "ZL";
-            Invoke(main.SettingsTabLabel, "OnClick");
+            Invoke(main.GenerateBarPanel.GetChildAtPoint(new Point(37, 17)), "OnClick");
             AppState.a.Language = "none";
             Assert.False(main.IdleCheckBox.Checked);
             Assert.True(main.StartupCheckBox.Checked);
@@ -258,7 +259,7 @@ namespace The_Passguard.Tests
                 Tuple.Create<Control, Control>(main.PasswordsTabLabel, main.ListPanel),
                 Tuple.Create<Control, Control>(main.ChangePasswordTabLabel, main.ChangePasswordPanel),
                 Tuple.Create<Control, Control>(main.AccountsTabLabel, main.ListPanel),
-                Tuple.Create<Control, Control>(main.MainTabLabel, main.SettingsPanel),
+                Tuple.Create<Control, Control>(main.SettingsBarPanel.GetChildAtPoint(new Point(64, 17)), main.SettingsPanel),
             };
             foreach (var tab in tabs)
             {
