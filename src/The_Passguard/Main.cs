@@ -90,6 +90,9 @@ namespace The_Passguard
 			GotFocus += Main_GotFocus;
 			Load += Main_Load;
 			LostFocus += Main_LostFocus;
+			// Mono raises no focus events on a form whose child holds the focus; it does raise these
+			Activated += Main_GotFocus;
+			Deactivate += Main_LostFocus;
 			tripleDes = new TripleDESCryptoServiceProvider();
 			md5Provider = new MD5CryptoServiceProvider();
 			InitializeComponent();

@@ -242,7 +242,7 @@ namespace The_Passguard.Tests
         {
             AppState.a.idle = idle;
             Main main = ShowMain();
-            Invoke(main, "OnLostFocus");
+            Invoke(main, "OnDeactivate");
             Assert.Equal(idle, main.IdleTimer.Enabled);
             Invoke(main.IdleTimer, "OnTick");
             Assert.Equal(visible, main.Visible);
