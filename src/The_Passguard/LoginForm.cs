@@ -2,8 +2,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Drawing;
 using System.Runtime.CompilerServices;
-using System.Security.Cryptography;
-using System.Text;
 using System.Windows.Forms;
 using ___zalroto;
 
@@ -110,8 +108,7 @@ namespace The_Passguard
 			if (Operators.CompareString(PasswordBox.Text, "", false) == 0) {
 				return;
 			}
-			byte[] bytes = new UTF8Encoding().GetBytes(PasswordBox.Text);
-			AppState.a.PasswordHash = Convert.ToBase64String(new SHA512CryptoServiceProvider().ComputeHash(bytes));
+			AppState.a.PasswordHash = MasterPassword.Hash(PasswordBox.Text);
 			MyHost.m.u.Show();
 			Close();
 		}

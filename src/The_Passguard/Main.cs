@@ -1922,16 +1922,10 @@ namespace The_Passguard
 
 		private void ChangePasswordButton_Click(object sender, EventArgs e)
 		{
-			UTF8Encoding uTF8Encoding = new UTF8Encoding();
-			byte[] bytes = uTF8Encoding.GetBytes(CurrentPasswordTextBox.Text);
-			SHA512CryptoServiceProvider sHA512CryptoServiceProvider = new SHA512CryptoServiceProvider();
-			string text = Convert.ToBase64String(sHA512CryptoServiceProvider.ComputeHash(bytes));
-			if (Operators.CompareString(text, AppState.a.PasswordHash, false) == 0) {
+			if (MasterPassword.Matches(CurrentPasswordTextBox.Text)) {
 				if (Operators.CompareString(ConfirmPasswordTextBox.Text, StringDecoder.na(""), false) != 0) {
 					if (Operators.CompareString(NewPasswordTextBox.Text, ConfirmPasswordTextBox.Text, false) == 0) {
-						byte[] bytes2 = new UTF8Encoding().GetBytes(NewPasswordTextBox.Text);
-						string text2 = Convert.ToBase64String(new SHA512CryptoServiceProvider().ComputeHash(bytes2));
-						AppState.a.PasswordHash = text2;
+						AppState.a.PasswordHash = MasterPassword.Hash(NewPasswordTextBox.Text);
 						if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZQ"), false) == 0) {
 							Interaction.MsgBox(StringDecoder.na("o^LLHPM[\u001F\\W^QXZ[\u001FLJ\\\\ZLLYJSSF\u001E"), MsgBoxStyle.Information, null);
 						}

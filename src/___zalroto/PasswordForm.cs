@@ -171,11 +171,7 @@ namespace ___zalroto
 
         private void SubmitButton_Click(object sender, EventArgs e)
         {
-            UTF8Encoding encoding = new UTF8Encoding();
-            SHA512CryptoServiceProvider sha = new SHA512CryptoServiceProvider();
-            byte[] hash = sha.ComputeHash(encoding.GetBytes(PasswordBox.Text));
-            string hashText = Convert.ToBase64String(hash);
-            if (Operators.CompareString(hashText, AppState.a.PasswordHash, false) == 0)
+            if (MasterPassword.Matches(PasswordBox.Text))
             {
                 MyHost.m.Main.Show();
                 Close();

@@ -24,12 +24,13 @@ namespace The_Passguard.Tests
             MyHost.m.w = null;
             MyHost.m.ActivePassphrase = null;
             AppState.a.Language = "none";
-            AppState.a.PasswordHash = Hash("secret");
+            AppState.a.PasswordHash = MasterPassword.Hash("secret");
             AppState.a.locked.Clear();
             AppState.a.idle = false;
             AppState.a.au = false;
         }
 
+        // The earlier, unsalted form of a stored master password
         private static string Hash(string text)
         {
             return Convert.ToBase64String(new SHA512CryptoServiceProvider().ComputeHash(Encoding.UTF8.GetBytes(text)));
@@ -90,7 +91,8 @@ namespace The_Passguard.Tests
             first.PasswordBox.Text = "new master";
             first.SaveButton.PerformClick();
             Application.DoEvents();
-            Assert.Equal(Hash("new master"), AppState.a.PasswordHash);
+            Assert.NotEqual(Hash("new master"), AppState.a.PasswordHash);
+            Assert.True(MasterPassword.Matches("new master"));
             Assert.True(MyHost.m.LoginForm.Visible);
             Assert.True(first.IsDisposed);
         }
@@ -111,6 +113,15 @@ namespace The_Passguard.Tests
             Application.DoEvents();
             Assert.True(MyHost.m.MainWindow.Visible);
             Assert.True(login.IsDisposed);
+
+            AppState.a.PasswordHash = Hash("secret");
+            login = MyHost.m.u;
+            login.Show();
+            login.PasswordBox.Text = "secret";
+            login.SubmitButton.PerformClick();
+            Assert.True(login.IsDisposed);
+            Assert.NotEqual(Hash("secret"), AppState.a.PasswordHash);
+            Assert.True(MasterPassword.Matches("secret"));
         }
 
         [Fact]
@@ -180,7 +191,8 @@ namespace The_Passguard.Tests
             main.NewPasswordTextBox.Text = "other";
             main.ConfirmPasswordTextBox.Text = "other";
             main.ChangePasswordButton.PerformClick();
-            Assert.Equal(Hash("other"), AppState.a.PasswordHash);
+            Assert.True(MasterPassword.Matches("other"));
+            Assert.False(MasterPassword.Matches("secret"));
         }
 
         [Theory]
@@ -189,12 +201,13 @@ namespace The_Passguard.Tests
         [InlineData("secret", "other", "another")]
         public void ChangePasswordKeepsTheHashOnAWrongCurrentAnEmptyConfirmOrAMismatch(string current, string next, string confirm)
         {
+            string stored = AppState.a.PasswordHash;
             Main main = ShowMain();
             main.CurrentPasswordTextBox.Text = current;
             main.NewPasswordTextBox.Text = next;
             main.ConfirmPasswordTextBox.Text = confirm;
             main.ChangePasswordButton.PerformClick();
-            Assert.Equal(Hash("secret"), AppState.a.PasswordHash);
+            Assert.Equal(stored, AppState.a.PasswordHash);
         }
 
         [Fact]
