@@ -109,7 +109,7 @@ namespace The_Passguard
 				return;
 			}
 			AppState.a.PasswordHash = MasterPassword.Hash(PasswordBox.Text);
-			MyHost.m.u.Show();
+			MyHost.Forms.PasswordForm.Show();
 			Close();
 		}
 	}

@@ -1987,7 +1987,7 @@ namespace The_Passguard
 
 		private void AboutTabLabel_Click(object sender, EventArgs e)
 		{
-			MyHost.m.w.Show();
+			MyHost.Forms.ReportWriter.Show();
 		}
 
 		private void MainTabLabel_Click(object sender, EventArgs e)
@@ -2067,7 +2067,7 @@ namespace The_Passguard
 
 		private void HelpTabLabel_Click(object sender, EventArgs e)
 		{
-			MyHost.m.w.Show();
+			MyHost.Forms.ReportWriter.Show();
 		}
 
 		private void GeneratePasswordButton_Click(object sender, EventArgs e)
@@ -2223,12 +2223,12 @@ namespace The_Passguard
 
 		private void CopyPasswordMenuItem_Click(object sender, EventArgs e)
 		{
-			MyHost.m.u.Show();
+			MyHost.Forms.PasswordForm.Show();
 		}
 
 		private void TrayIcon_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			MyHost.m.u.Show();
+			MyHost.Forms.PasswordForm.Show();
 		}
 
 		private void AccountsListView_SelectedIndexChanged(object sender, EventArgs e)

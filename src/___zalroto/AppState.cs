@@ -17,7 +17,7 @@ namespace ___zalroto
         [DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Advanced)]
         private static void AutoSaveSettings(object sender, EventArgs e)
         {
-            if (MyHost.k.SaveMySettingsOnExit)
+            if (MyHost.Application.SaveMySettingsOnExit)
             {
                 a.Save();
             }
@@ -33,7 +33,7 @@ namespace ___zalroto
                     {
                         if (!addedHandler)
                         {
-                            MyHost.k.Shutdown += AutoSaveSettings;
+                            MyHost.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
                         }
                     }

@@ -20,10 +20,10 @@ namespace ___zalroto
         {
             if (Operators.CompareString(AppState.a.PasswordHash, "", false) == 0)
             {
-                MyHost.m.ActivePassphrase.Show();
+                MyHost.Forms.ActivePassphrase.Show();
                 return;
             }
-            MyHost.m.u.Show();
+            MyHost.Forms.PasswordForm.Show();
         }
     }
 }

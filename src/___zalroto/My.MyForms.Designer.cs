@@ -13,34 +13,34 @@ namespace ___zalroto
     [StandardModule, HideModuleName, GeneratedCode("MyTemplate", "10.0.0.0")]
     internal sealed partial class MyHost
     {
-        private readonly static ThreadInstance<MyComputer> O = new ThreadInstance<MyComputer>();
-        private readonly static ThreadInstance<The_Passguard.My.MyApplication> R = new ThreadInstance<The_Passguard.My.MyApplication>();
-        private readonly static ThreadInstance<Microsoft.VisualBasic.ApplicationServices.User> Q = new ThreadInstance<Microsoft.VisualBasic.ApplicationServices.User>();
-        private static ThreadInstance<FormCollection> T = new ThreadInstance<FormCollection>();
-        private readonly static ThreadInstance<ServiceCollection> S = new ThreadInstance<ServiceCollection>();
+        private readonly static ThreadInstance<MyComputer> ComputerProvider = new ThreadInstance<MyComputer>();
+        private readonly static ThreadInstance<The_Passguard.My.MyApplication> ApplicationProvider = new ThreadInstance<The_Passguard.My.MyApplication>();
+        private readonly static ThreadInstance<Microsoft.VisualBasic.ApplicationServices.User> UserProvider = new ThreadInstance<Microsoft.VisualBasic.ApplicationServices.User>();
+        private static ThreadInstance<FormCollection> FormsProvider = new ThreadInstance<FormCollection>();
+        private readonly static ThreadInstance<ServiceCollection> ServicesProvider = new ThreadInstance<ServiceCollection>();
 
-        internal static The_Passguard.My.MyApplication k
+        internal static The_Passguard.My.MyApplication Application
         {
             [DebuggerHidden]
             get
             {
-                return R.Instance;
+                return ApplicationProvider.Instance;
             }
         }
 
-        internal static FormCollection m
+        internal static FormCollection Forms
         {
             [DebuggerHidden]
             get
             {
-                return T.Instance;
+                return FormsProvider.Instance;
             }
         }
         [MyGroupCollection("System.Windows.Forms.Form", "Create__Instance__", "Dispose__Instance__", "My.MyProject.Forms"), EditorBrowsable(EditorBrowsableState.Never)]
         internal sealed partial class FormCollection
         {
             [ThreadStatic]
-            private static Hashtable y;
+            private static Hashtable formsBeingCreated;
             public PasswordForm LoginForm;
 
             public The_Passguard.Main MainWindow;
@@ -51,7 +51,7 @@ namespace ___zalroto
             {
                 get
                 {
-                    this.PassphraseSlot = bb<The_Passguard.LoginForm>(this.PassphraseSlot);
+                    this.PassphraseSlot = Create__Instance__<The_Passguard.LoginForm>(this.PassphraseSlot);
                     return this.PassphraseSlot;
                 }
                 set
@@ -60,7 +60,7 @@ namespace ___zalroto
                         return;
                     if (value != default(The_Passguard.LoginForm))
                         throw new System.ArgumentException(StringDecoder.na("oMPOZMKF\u001F\\^Q\u001FPQSF\u001F]Z\u001FLZK\u001FKP\u001FqPKWVQX"));
-                    this.be<The_Passguard.LoginForm>(ref this.PassphraseSlot);
+                    this.Dispose__Instance__<The_Passguard.LoginForm>(ref this.PassphraseSlot);
                 }
             }
             public MonitorService Monitor;
@@ -71,7 +71,7 @@ namespace ___zalroto
             {
                 get
                 {
-                    this.MainWindow = bb<The_Passguard.Main>(this.MainWindow);
+                    this.MainWindow = Create__Instance__<The_Passguard.Main>(this.MainWindow);
                     return this.MainWindow;
                 }
                 set
@@ -80,15 +80,15 @@ namespace ___zalroto
                         return;
                     if (value != default(The_Passguard.Main))
                         throw new System.ArgumentException(StringDecoder.na("oMPOZMKF\u001F\\^Q\u001FPQSF\u001F]Z\u001FLZK\u001FKP\u001FqPKWVQX"));
-                    this.be<The_Passguard.Main>(ref this.MainWindow);
+                    this.Dispose__Instance__<The_Passguard.Main>(ref this.MainWindow);
                 }
             }
 
-            public MonitorService x
+            public MonitorService MonitorService
             {
                 get
                 {
-                    this.Monitor = bb<MonitorService>(this.Monitor);
+                    this.Monitor = Create__Instance__<MonitorService>(this.Monitor);
                     return this.Monitor;
                 }
                 set
@@ -97,15 +97,15 @@ namespace ___zalroto
                         return;
                     if (value != default(MonitorService))
                         throw new System.ArgumentException(StringDecoder.na("oMPOZMKF\u001F\\^Q\u001FPQSF\u001F]Z\u001FLZK\u001FKP\u001FqPKWVQX"));
-                    this.be<MonitorService>(ref this.Monitor);
+                    this.Dispose__Instance__<MonitorService>(ref this.Monitor);
                 }
             }
 
-            public PasswordForm u
+            public PasswordForm PasswordForm
             {
                 get
                 {
-                    this.LoginForm = bb<PasswordForm>(this.LoginForm);
+                    this.LoginForm = Create__Instance__<PasswordForm>(this.LoginForm);
                     return this.LoginForm;
                 }
                 set
@@ -114,15 +114,15 @@ namespace ___zalroto
                         return;
                     if (value != default(PasswordForm))
                         throw new System.ArgumentException(StringDecoder.na("oMPOZMKF\u001F\\^Q\u001FPQSF\u001F]Z\u001FLZK\u001FKP\u001FqPKWVQX"));
-                    this.be<PasswordForm>(ref this.LoginForm);
+                    this.Dispose__Instance__<PasswordForm>(ref this.LoginForm);
                 }
             }
 
-            public ReportWriter w
+            public ReportWriter ReportWriter
             {
                 get
                 {
-                    this.Reporter = bb<ReportWriter>(this.Reporter);
+                    this.Reporter = Create__Instance__<ReportWriter>(this.Reporter);
                     return this.Reporter;
                 }
                 set
@@ -131,39 +131,39 @@ namespace ___zalroto
                         return;
                     if (value != default(ReportWriter))
                         throw new System.ArgumentException(StringDecoder.na("oMPOZMKF\u001F\\^Q\u001FPQSF\u001F]Z\u001FLZK\u001FKP\u001FqPKWVQX"));
-                    this.be<ReportWriter>(ref this.Reporter);
+                    this.Dispose__Instance__<ReportWriter>(ref this.Reporter);
                 }
             }
 
             [DebuggerHidden]
-            private static T bb<T>(T Instance) where T : Form, new()
+            private static T Create__Instance__<T>(T Instance) where T : Form, new()
             {
                 if (Instance == null || Instance.IsDisposed)
                 {
-                    if (y != null)
+                    if (formsBeingCreated != null)
                     {
-                        if (y.ContainsKey(typeof(T)))
+                        if (formsBeingCreated.ContainsKey(typeof(T)))
                             throw new InvalidOperationException();
                     }
                     else
                     {
-                        y = new Hashtable();
+                        formsBeingCreated = new Hashtable();
                     }
-                    y.Add(typeof(T), null);
+                    formsBeingCreated.Add(typeof(T), null);
                     try
                     {
                         return new T();
                     }
                     finally
                     {
-                        y.Remove(typeof(T));
+                        formsBeingCreated.Remove(typeof(T));
                     }
                 }
                 return Instance;
             }
 
             [DebuggerHidden]
-            private void be<T>(ref T instance) where T : Form
+            private void Dispose__Instance__<T>(ref T instance) where T : Form
             {
                 instance.Dispose();
                 instance = default(T);

@@ -173,7 +173,7 @@ namespace ___zalroto
         {
             if (MasterPassword.Matches(PasswordBox.Text))
             {
-                MyHost.m.Main.Show();
+                MyHost.Forms.Main.Show();
                 Close();
                 return;
             }
@@ -197,7 +197,7 @@ namespace ___zalroto
         {
             try
             {
-                MyHost.m.x.Close();
+                MyHost.Forms.MonitorService.Close();
             }
             catch (Exception ex)
             {

@@ -18,11 +18,11 @@ namespace The_Passguard.Tests
     {
         public JobTests()
         {
-            MyHost.m.Main = null;
-            MyHost.m.x = null;
-            MyHost.m.u = null;
-            MyHost.m.w = null;
-            MyHost.m.ActivePassphrase = null;
+            MyHost.Forms.Main = null;
+            MyHost.Forms.MonitorService = null;
+            MyHost.Forms.PasswordForm = null;
+            MyHost.Forms.ReportWriter = null;
+            MyHost.Forms.ActivePassphrase = null;
             AppState.a.Language = "none";
             AppState.a.PasswordHash = MasterPassword.Hash("secret");
             AppState.a.locked.Clear();
@@ -44,7 +44,7 @@ namespace The_Passguard.Tests
 
         private static Main ShowMain()
         {
-            Main main = MyHost.m.Main;
+            Main main = MyHost.Forms.Main;
             main.Show();
             Application.DoEvents();
             return main;
@@ -62,19 +62,19 @@ namespace The_Passguard.Tests
         public void StartOpensFirstRunWithoutPasswordAndLoginWithOne()
         {
             AppState.a.PasswordHash = "";
-            MyHost.m.x.Show();
+            MyHost.Forms.MonitorService.Show();
             Application.DoEvents();
-            Assert.True(MyHost.m.PassphraseSlot.Visible);
-            Assert.Null(MyHost.m.LoginForm);
+            Assert.True(MyHost.Forms.PassphraseSlot.Visible);
+            Assert.Null(MyHost.Forms.LoginForm);
 
-            MyHost.m.x = null;
-            MyHost.m.ActivePassphrase = null;
+            MyHost.Forms.MonitorService = null;
+            MyHost.Forms.ActivePassphrase = null;
             AppState.a.PasswordHash = Hash("secret");
-            MonitorService monitor = MyHost.m.x;
+            MonitorService monitor = MyHost.Forms.MonitorService;
             monitor.Show();
             Application.DoEvents();
-            Assert.True(MyHost.m.LoginForm.Visible);
-            Assert.Null(MyHost.m.PassphraseSlot);
+            Assert.True(MyHost.Forms.LoginForm.Visible);
+            Assert.Null(MyHost.Forms.PassphraseSlot);
             Assert.True(monitor.IsDisposed);
         }
 
@@ -82,40 +82,40 @@ namespace The_Passguard.Tests
         public void FirstRunStoresTheHashOfATypedPasswordAndNothingForAnEmptyOne()
         {
             AppState.a.PasswordHash = "";
-            LoginForm first = MyHost.m.ActivePassphrase;
+            LoginForm first = MyHost.Forms.ActivePassphrase;
             first.Show();
             first.SaveButton.PerformClick();
             Assert.Equal("", AppState.a.PasswordHash);
-            Assert.Null(MyHost.m.LoginForm);
+            Assert.Null(MyHost.Forms.LoginForm);
 
             first.PasswordBox.Text = "new master";
             first.SaveButton.PerformClick();
             Application.DoEvents();
             Assert.NotEqual(Hash("new master"), AppState.a.PasswordHash);
             Assert.True(MasterPassword.Matches("new master"));
-            Assert.True(MyHost.m.LoginForm.Visible);
+            Assert.True(MyHost.Forms.LoginForm.Visible);
             Assert.True(first.IsDisposed);
         }
 
         [Fact]
         public void LoginOpensTheMainWindowOnlyForTheRightPassword()
         {
-            PasswordForm login = MyHost.m.u;
+            PasswordForm login = MyHost.Forms.PasswordForm;
             login.Show();
             Application.DoEvents();
             login.PasswordBox.Text = "wrong";
             login.SubmitButton.PerformClick();
             Assert.True(login.Visible);
-            Assert.Null(MyHost.m.MainWindow);
+            Assert.Null(MyHost.Forms.MainWindow);
 
             login.PasswordBox.Text = "secret";
             login.SubmitButton.PerformClick();
             Application.DoEvents();
-            Assert.True(MyHost.m.MainWindow.Visible);
+            Assert.True(MyHost.Forms.MainWindow.Visible);
             Assert.True(login.IsDisposed);
 
             AppState.a.PasswordHash = Hash("secret");
-            login = MyHost.m.u;
+            login = MyHost.Forms.PasswordForm;
             login.Show();
             login.PasswordBox.Text = "secret";
             login.SubmitButton.PerformClick();
@@ -150,7 +150,7 @@ namespace The_Passguard.Tests
             string first = main.AccountsListView.Items[0].SubItems[1].Text;
             string second = main.AccountsListView.Items[1].SubItems[1].Text;
 
-            MyHost.m.Main = null;
+            MyHost.Forms.Main = null;
             main = ShowMain();
             Assert.Equal(2, main.AccountsListView.Items.Count);
             Assert.Equal("bank", main.AccountsListView.Items[0].Text);
@@ -285,14 +285,14 @@ namespace The_Passguard.Tests
         public void TrayMenuShowsANewLoginAfterTheLastClosed()
         {
             Main main = ShowMain();
-            PasswordForm closed = MyHost.m.u;
+            PasswordForm closed = MyHost.Forms.PasswordForm;
             closed.Show();
             closed.Close();
             Application.DoEvents();
             main.TrayMenu.Items[0].PerformClick();
             Application.DoEvents();
-            Assert.NotSame(closed, MyHost.m.LoginForm);
-            Assert.True(MyHost.m.LoginForm.Visible);
+            Assert.NotSame(closed, MyHost.Forms.LoginForm);
+            Assert.True(MyHost.Forms.LoginForm.Visible);
         }
 
         [Fact]
@@ -301,8 +301,8 @@ namespace The_Passguard.Tests
             Main main = ShowMain();
             Invoke(main.AboutTabLabel, "OnClick");
             Assembly program = typeof(Main).Assembly;
-            Assert.True(MyHost.m.Reporter.Visible);
-            Assert.Equal(program.GetCustomAttribute<AssemblyProductAttribute>().Product + " " + program.GetName().Version, MyHost.m.Reporter.InfoLabel.Text);
+            Assert.True(MyHost.Forms.Reporter.Visible);
+            Assert.Equal(program.GetCustomAttribute<AssemblyProductAttribute>().Product + " " + program.GetName().Version, MyHost.Forms.Reporter.InfoLabel.Text);
         }
     }
 }

@@ -33,16 +33,16 @@ namespace The_Passguard.My
             finally
             {
             }
-            global::___zalroto.MyHost.k.Run(Args);
+            global::___zalroto.MyHost.Application.Run(Args);
         }
 
         [DebuggerStepThrough]
-        protected override void OnCreateMainForm() => this.MainForm = global::___zalroto.MyHost.m.x;
+        protected override void OnCreateMainForm() => this.MainForm = global::___zalroto.MyHost.Forms.MonitorService;
 
         private void MyApplication_StartupNextInstance(object sender, StartupNextInstanceEventArgs e)
         {
-            global::___zalroto.MyHost.m.u.Show();
-            global::___zalroto.MyHost.m.u.BringToFront();
+            global::___zalroto.MyHost.Forms.PasswordForm.Show();
+            global::___zalroto.MyHost.Forms.PasswordForm.BringToFront();
         }
 
         static MyApplication()
