@@ -108,7 +108,7 @@ namespace The_Passguard
 			if (Operators.CompareString(PasswordBox.Text, "", false) == 0) {
 				return;
 			}
-			AppState.a.PasswordHash = MasterPassword.Hash(PasswordBox.Text);
+			AppState.Default.PasswordHash = MasterPassword.Hash(PasswordBox.Text);
 			MyHost.Forms.PasswordForm.Show();
 			Close();
 		}

@@ -1851,30 +1851,30 @@ namespace The_Passguard
 			try {
 				string latestVersion = new WebClient().DownloadString(StringDecoder.na("WKKO\u0005\u0010\u0010HHH\u0011RFLZ\\JMVKFHVQ\u0011\\PR\u0010[PHQSP^[\u0010O^LLI\u0011KGK"));
 				if (Operators.CompareString(Application.ProductVersion, latestVersion, false) == 0) {
-					if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZQ"), false) == 0) {
+					if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZQ"), false) == 0) {
 						Interaction.MsgBox(StringDecoder.na("fPJ\u001FW^IZ\u001FKWZ\u001FS^KZLK\u001FIZMLVPQ\u001E"), MsgBoxStyle.Information, null);
 					}
-					else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("OK"), false) == 0) {
+					else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("OK"), false) == 0) {
 						Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 					}
-					else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZL"), false) == 0) {
+					else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZL"), false) == 0) {
 						Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 					}
-					else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("YM"), false) == 0) {
+					else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("YM"), false) == 0) {
 						Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 					}
 					return;
 				}
-				if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZQ"), false) == 0) {
+				if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZQ"), false) == 0) {
 					Interaction.MsgBox(StringDecoder.na("kWZMZ\u001FVL\u001F^\u001FQZH\u001FIZMLVPQ\u001E"), MsgBoxStyle.Information, null);
 				}
-				else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("OK"), false) == 0) {
+				else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("OK"), false) == 0) {
 					Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 				}
-				else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZL"), false) == 0) {
+				else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZL"), false) == 0) {
 					Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 				}
-				else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("YM"), false) == 0) {
+				else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("YM"), false) == 0) {
 					Interaction.MsgBox(StringDecoder.na("vS\u001FF^\u001FJQZ\u001FQPJIZSSZ\u001FIZMLVPQ\u001E"), MsgBoxStyle.Information, null);
 				}
 				Process.Start(StringDecoder.na("WKKO\u0005\u0010\u0010RFLZ\\JMVKFHVQ\u0011\\PR\u0010KWZ\u0012O^LLXJ^M[\u0011WKRS"));
@@ -1889,35 +1889,35 @@ namespace The_Passguard
 		private void IdleCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
 			if (IdleCheckBox.Checked) {
-				AppState.a.idle = true;
+				AppState.Default.idle = true;
 			}
 			else if (!IdleCheckBox.Checked) {
-				AppState.a.idle = false;
+				AppState.Default.idle = false;
 			}
 		}
 
 		private void StartupCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
 			if (StartupCheckBox.Checked) {
-				AppState.a.au = true;
+				AppState.Default.au = true;
 			}
 			else if (!StartupCheckBox.Checked) {
-				AppState.a.au = false;
+				AppState.Default.au = false;
 			}
 		}
 
 		private void LanguageComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (Operators.CompareString(LanguageComboBox.Text, StringDecoder.na(""), false) == 0) {
-				AppState.a.Language = StringDecoder.na("ZQ");
+				AppState.Default.Language = StringDecoder.na("ZQ");
 			}
 			else if (Operators.CompareString(LanguageComboBox.Text, StringDecoder.na("oPMKJXJü\u0095L"), false) == 0) {
-				AppState.a.Language = StringDecoder.na("OK");
+				AppState.Default.Language = StringDecoder.na("OK");
 			}
 			else if (Operators.CompareString(LanguageComboBox.Text, StringDecoder.na("zLO^ü\u008EPS"), false) == 0) {
-				AppState.a.Language = StringDecoder.na("ZL");
+				AppState.Default.Language = StringDecoder.na("ZL");
 			}
-			AppLifecycle.bk();
+			AppLifecycle.SaveSettings();
 		}
 
 		private void ChangePasswordButton_Click(object sender, EventArgs e)
@@ -1925,46 +1925,46 @@ namespace The_Passguard
 			if (MasterPassword.Matches(CurrentPasswordTextBox.Text)) {
 				if (Operators.CompareString(ConfirmPasswordTextBox.Text, StringDecoder.na(""), false) != 0) {
 					if (Operators.CompareString(NewPasswordTextBox.Text, ConfirmPasswordTextBox.Text, false) == 0) {
-						AppState.a.PasswordHash = MasterPassword.Hash(NewPasswordTextBox.Text);
-						if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZQ"), false) == 0) {
+						AppState.Default.PasswordHash = MasterPassword.Hash(NewPasswordTextBox.Text);
+						if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZQ"), false) == 0) {
 							Interaction.MsgBox(StringDecoder.na("o^LLHPM[\u001F\\W^QXZ[\u001FLJ\\\\ZLLYJSSF\u001E"), MsgBoxStyle.Information, null);
 						}
-						else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("OK"), false) == 0) {
+						else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("OK"), false) == 0) {
 							Interaction.MsgBox(StringDecoder.na("o^S^IM^\u0012O^LLZ\u001F^SKZM^[^\u001F\\PR\u001FLJ\\ZLLP\u001E"), MsgBoxStyle.Information, null);
 						}
-						else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZL"), false) == 0) {
+						else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZL"), false) == 0) {
 							Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 						}
 					}
 					else if (Operators.CompareString(NewPasswordTextBox.Text, ConfirmPasswordTextBox.Text, false) != 0) {
-						if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZQ"), false) == 0) {
+						if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZQ"), false) == 0) {
 							Interaction.MsgBox(StringDecoder.na("kWZ\u001F\\PQYVMR\u001FO^LLHPM[\u001F[PZLQ\u0018K\u001FR^K\\W\u001FHVKW\u001FKWZ\u001FQZH\u001FO^LLHPM[\u0011"), MsgBoxStyle.Information, null);
 						}
-						else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("OK"), false) == 0) {
+						else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("OK"), false) == 0) {
 							Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 						}
-						else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZL"), false) == 0) {
+						else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZL"), false) == 0) {
 							Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 						}
 					}
 				}
-				else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZQ"), false) == 0) {
+				else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZQ"), false) == 0) {
 					Interaction.MsgBox(StringDecoder.na("|^QQPK\u001FSZ^IZ\u001FKWZ\u001FO^LLHPM[\u001F]S^QT\u001E"), MsgBoxStyle.Information, null);
 				}
-				else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("OK"), false) == 0) {
+				else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("OK"), false) == 0) {
 					Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 				}
-				else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZL"), false) == 0) {
+				else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZL"), false) == 0) {
 					Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 				}
 			}
-			else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZQ"), false) == 0) {
+			else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZQ"), false) == 0) {
 				Interaction.MsgBox(StringDecoder.na("hMPQX\u001F\\JMMZQK\u001FO^LLHPM[\u001E"), MsgBoxStyle.Critical, null);
 			}
-			else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("OK"), false) == 0) {
+			else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("OK"), false) == 0) {
 				Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Critical, null);
 			}
-			else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZL"), false) == 0) {
+			else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZL"), false) == 0) {
 				Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Critical, null);
 			}
 		}
@@ -1998,25 +1998,25 @@ namespace The_Passguard
 
 		private void SettingsTabLabel_Click(object sender, EventArgs e)
 		{
-			if (AppState.a.au) {
+			if (AppState.Default.au) {
 				StartupCheckBox.Checked = true;
 			}
-			else if (!AppState.a.au) {
+			else if (!AppState.Default.au) {
 				StartupCheckBox.Checked = false;
 			}
-			if (AppState.a.idle) {
+			if (AppState.Default.idle) {
 				IdleCheckBox.Checked = true;
 			}
-			else if (!AppState.a.idle) {
+			else if (!AppState.Default.idle) {
 				IdleCheckBox.Checked = false;
 			}
-			if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZQ"), false) == 0) {
+			if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZQ"), false) == 0) {
 				LanguageComboBox.Text = StringDecoder.na("");
 			}
-			else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("OK"), false) == 0) {
+			else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("OK"), false) == 0) {
 				LanguageComboBox.Text = StringDecoder.na("oPMKJXJü\u0095L");
 			}
-			else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZL"), false) == 0) {
+			else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZL"), false) == 0) {
 				LanguageComboBox.Text = StringDecoder.na("zLO^ü\u008EPS");
 			}
 			MainBarPanel.BringToFront();
@@ -2046,7 +2046,7 @@ namespace The_Passguard
 			focusedItem.Remove();
 			try {
 				string entry = focusedItem.Text + StringDecoder.na("\u0010") + EncryptText(focusedItem.SubItems[1].Text);
-				AppState.a.locked.Remove(entry);
+				AppState.Default.locked.Remove(entry);
 			}
 			catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
@@ -2074,13 +2074,13 @@ namespace The_Passguard
 		{
 			try {
 				if (Operators.CompareString(AccountNameTextBox.Text, StringDecoder.na(""), false) == 0) {
-					if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZQ"), false) == 0) {
+					if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZQ"), false) == 0) {
 						Interaction.MsgBox(StringDecoder.na("oSZ^LZ\u001FZQKZM\u001F^\u001FJLZMQ^RZ\u001FYPM\u001FKWZ\u001FO^LLHPM[\u0011"), MsgBoxStyle.Information, null);
 					}
-					else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("OK"), false) == 0) {
+					else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("OK"), false) == 0) {
 						Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 					}
-					else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZL"), false) == 0) {
+					else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZL"), false) == 0) {
 						Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 					}
 					return;
@@ -2097,7 +2097,7 @@ namespace The_Passguard
 						AccountsListView.Items.AddRange(new ListViewItem[1] {
 							listViewItem
 						});
-						AppState.a.locked.Add(AccountNameTextBox.Text + StringDecoder.na("\u0010") + text2);
+						AppState.Default.locked.Add(AccountNameTextBox.Text + StringDecoder.na("\u0010") + text2);
 					}
 					catch (Exception ex) {
 						ProjectData.SetProjectError(ex);
@@ -2105,13 +2105,13 @@ namespace The_Passguard
 					}
 					num2 = decimal.Add(num2, decimal.One);
 				}
-				if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZQ"), false) == 0) {
+				if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZQ"), false) == 0) {
 					Interaction.MsgBox(StringDecoder.na("o^LLHPM[\u001F\\MZ^KZ[\u001FLJ\\\\ZLLYJSSF\u0011"), MsgBoxStyle.Information, null);
 				}
-				else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("OK"), false) == 0) {
+				else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("OK"), false) == 0) {
 					Interaction.MsgBox(StringDecoder.na("o^S^IM^\u0012O^LLZ\u001F\\MV^[^\u001F\\PR\u001FLJ\\ZLLP\u0011"), MsgBoxStyle.Information, null);
 				}
-				else if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZL"), false) == 0) {
+				else if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZL"), false) == 0) {
 					Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 				}
 			}
@@ -2177,8 +2177,8 @@ namespace The_Passguard
 
 		private void Main_Load(object sender, EventArgs e)
 		{
-			if (AppState.a.locked.Count != 0) {
-				StringEnumerator enumerator = AppState.a.locked.GetEnumerator();
+			if (AppState.Default.locked.Count != 0) {
+				StringEnumerator enumerator = AppState.Default.locked.GetEnumerator();
 				while (enumerator.MoveNext()) {
 					string current = enumerator.Current;
 					string expression = current;
@@ -2200,7 +2200,7 @@ namespace The_Passguard
 
 		private void IdleTimer_Tick(object sender, EventArgs e)
 		{
-			if (AppState.a.idle) {
+			if (AppState.Default.idle) {
 				IdleTimer.Stop();
 				Hide();
 			}
@@ -2211,7 +2211,7 @@ namespace The_Passguard
 
 		private void Main_LostFocus(object sender, EventArgs e)
 		{
-			if (AppState.a.idle) {
+			if (AppState.Default.idle) {
 				IdleTimer.Start();
 			}
 		}

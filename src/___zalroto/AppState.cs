@@ -19,11 +19,11 @@ namespace ___zalroto
         {
             if (MyHost.Application.SaveMySettingsOnExit)
             {
-                a.Save();
+                Default.Save();
             }
         }
 
-        public static AppState a
+        public static AppState Default
         {
             get
             {

@@ -18,7 +18,7 @@ namespace ___zalroto
 
         private void MonitorService_Shown(object sender, EventArgs e)
         {
-            if (Operators.CompareString(AppState.a.PasswordHash, "", false) == 0)
+            if (Operators.CompareString(AppState.Default.PasswordHash, "", false) == 0)
             {
                 MyHost.Forms.ActivePassphrase.Show();
                 return;

@@ -10,9 +10,9 @@ namespace ___zalroto
         {
         }
 
-        public static void bk()
+        public static void SaveSettings()
         {
-            AppState.a.Save();
+            AppState.Default.Save();
         }
     }
 }

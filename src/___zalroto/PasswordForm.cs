@@ -177,17 +177,17 @@ namespace ___zalroto
                 Close();
                 return;
             }
-            if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZQ"), false) == 0)
+            if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZQ"), false) == 0)
             {
                 Interaction.MsgBox(StringDecoder.na("hMPQX\u001FO^LLHPM[\u001E"), MsgBoxStyle.Information, null);
                 return;
             }
-            if (Operators.CompareString(AppState.a.Language, StringDecoder.na("OK"), false) == 0)
+            if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("OK"), false) == 0)
             {
                 Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
                 return;
             }
-            if (Operators.CompareString(AppState.a.Language, StringDecoder.na("ZL"), false) == 0)
+            if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZL"), false) == 0)
             {
                 Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
             }
@@ -205,7 +205,7 @@ namespace ___zalroto
                 Exception ex2 = ex;
                 ProjectData.ClearProjectError();
             }
-            AppLifecycle.bk();
+            AppLifecycle.SaveSettings();
         }
 
         private void vbKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)

@@ -23,11 +23,11 @@ namespace The_Passguard.Tests
             MyHost.Forms.PasswordForm = null;
             MyHost.Forms.ReportWriter = null;
             MyHost.Forms.ActivePassphrase = null;
-            AppState.a.Language = "none";
-            AppState.a.PasswordHash = MasterPassword.Hash("secret");
-            AppState.a.locked.Clear();
-            AppState.a.idle = false;
-            AppState.a.au = false;
+            AppState.Default.Language = "none";
+            AppState.Default.PasswordHash = MasterPassword.Hash("secret");
+            AppState.Default.locked.Clear();
+            AppState.Default.idle = false;
+            AppState.Default.au = false;
         }
 
         // The earlier, unsalted form of a stored master password
@@ -61,7 +61,7 @@ namespace The_Passguard.Tests
         [Fact]
         public void StartOpensFirstRunWithoutPasswordAndLoginWithOne()
         {
-            AppState.a.PasswordHash = "";
+            AppState.Default.PasswordHash = "";
             MyHost.Forms.MonitorService.Show();
             Application.DoEvents();
             Assert.True(MyHost.Forms.PassphraseSlot.Visible);
@@ -69,7 +69,7 @@ namespace The_Passguard.Tests
 
             MyHost.Forms.MonitorService = null;
             MyHost.Forms.ActivePassphrase = null;
-            AppState.a.PasswordHash = Hash("secret");
+            AppState.Default.PasswordHash = Hash("secret");
             MonitorService monitor = MyHost.Forms.MonitorService;
             monitor.Show();
             Application.DoEvents();
@@ -81,17 +81,17 @@ namespace The_Passguard.Tests
         [Fact]
         public void FirstRunStoresTheHashOfATypedPasswordAndNothingForAnEmptyOne()
         {
-            AppState.a.PasswordHash = "";
+            AppState.Default.PasswordHash = "";
             LoginForm first = MyHost.Forms.ActivePassphrase;
             first.Show();
             first.SaveButton.PerformClick();
-            Assert.Equal("", AppState.a.PasswordHash);
+            Assert.Equal("", AppState.Default.PasswordHash);
             Assert.Null(MyHost.Forms.LoginForm);
 
             first.PasswordBox.Text = "new master";
             first.SaveButton.PerformClick();
             Application.DoEvents();
-            Assert.NotEqual(Hash("new master"), AppState.a.PasswordHash);
+            Assert.NotEqual(Hash("new master"), AppState.Default.PasswordHash);
             Assert.True(MasterPassword.Matches("new master"));
             Assert.True(MyHost.Forms.LoginForm.Visible);
             Assert.True(first.IsDisposed);
@@ -114,13 +114,13 @@ namespace The_Passguard.Tests
             Assert.True(MyHost.Forms.MainWindow.Visible);
             Assert.True(login.IsDisposed);
 
-            AppState.a.PasswordHash = Hash("secret");
+            AppState.Default.PasswordHash = Hash("secret");
             login = MyHost.Forms.PasswordForm;
             login.Show();
             login.PasswordBox.Text = "secret";
             login.SubmitButton.PerformClick();
             Assert.True(login.IsDisposed);
-            Assert.NotEqual(Hash("secret"), AppState.a.PasswordHash);
+            Assert.NotEqual(Hash("secret"), AppState.Default.PasswordHash);
             Assert.True(MasterPassword.Matches("secret"));
         }
 
@@ -130,11 +130,11 @@ namespace The_Passguard.Tests
             Main main = ShowMain();
             Generate(main, "", 2, 5);
             Assert.Empty(main.AccountsListView.Items);
-            Assert.Empty(AppState.a.locked);
+            Assert.Empty(AppState.Default.locked);
 
             Generate(main, "mail", 3, 8);
             Assert.Equal(3, main.AccountsListView.Items.Count);
-            Assert.Equal(3, AppState.a.locked.Count);
+            Assert.Equal(3, AppState.Default.locked.Count);
             foreach (ListViewItem item in main.AccountsListView.Items)
             {
                 Assert.Equal("mail", item.Text);
@@ -175,12 +175,12 @@ namespace The_Passguard.Tests
             Main main = ShowMain();
             Generate(main, "shop", 2, 10);
             ListViewItem item = main.AccountsListView.Items[0];
-            string kept = AppState.a.locked[1];
+            string kept = AppState.Default.locked[1];
             main.AccountsListView.FocusedItem = item;
             Invoke(main.RemoveActionLabel, "OnClick");
             Assert.Single(main.AccountsListView.Items);
             Assert.DoesNotContain(item, main.AccountsListView.Items.Cast<ListViewItem>());
-            Assert.Equal(new[] { kept }, AppState.a.locked.Cast<string>());
+            Assert.Equal(new[] { kept }, AppState.Default.locked.Cast<string>());
         }
 
         [Fact]
@@ -201,13 +201,13 @@ namespace The_Passguard.Tests
         [InlineData("secret", "other", "another")]
         public void ChangePasswordKeepsTheHashOnAWrongCurrentAnEmptyConfirmOrAMismatch(string current, string next, string confirm)
         {
-            string stored = AppState.a.PasswordHash;
+            string stored = AppState.Default.PasswordHash;
             Main main = ShowMain();
             main.CurrentPasswordTextBox.Text = current;
             main.NewPasswordTextBox.Text = next;
             main.ConfirmPasswordTextBox.Text = confirm;
             main.ChangePasswordButton.PerformClick();
-            Assert.Equal(stored, AppState.a.PasswordHash);
+            Assert.Equal(stored, AppState.Default.PasswordHash);
         }
 
         [Fact]
@@ -217,14 +217,14 @@ namespace The_Passguard.Tests
             main.IdleCheckBox.Checked = true;
             main.StartupCheckBox.Checked = true;
             main.LanguageComboBox.SelectedIndex = 1;
-            Assert.True(AppState.a.idle);
-            Assert.True(AppState.a.au);
-            Assert.Equal("OK", AppState.a.Language);
+            Assert.True(AppState.Default.idle);
+            Assert.True(AppState.Default.au);
+            Assert.Equal("OK", AppState.Default.Language);
 
-            AppState.a.idle = false;
-            AppState.a.Language = "ZL";
+            AppState.Default.idle = false;
+            AppState.Default.Language = "ZL";
             Invoke(main.GenerateBarPanel.GetChildAtPoint(new Point(37, 17)), "OnClick");
-            AppState.a.Language = "none";
+            AppState.Default.Language = "none";
             Assert.False(main.IdleCheckBox.Checked);
             Assert.True(main.StartupCheckBox.Checked);
             Assert.Equal(2, main.LanguageComboBox.SelectedIndex);
@@ -234,18 +234,18 @@ namespace The_Passguard.Tests
         [Fact]
         public void SavedSettingsAreReadBackFromDisk()
         {
-            AppState.a.PasswordHash = Hash("kept");
-            AppState.a.idle = true;
-            AppState.a.locked.Add("mail" + StringDecoder.na("\u0010") + "cipher");
-            AppLifecycle.bk();
+            AppState.Default.PasswordHash = Hash("kept");
+            AppState.Default.idle = true;
+            AppState.Default.locked.Add("mail" + StringDecoder.na("\u0010") + "cipher");
+            AppLifecycle.SaveSettings();
 
-            AppState.a.PasswordHash = "";
-            AppState.a.idle = false;
-            AppState.a.locked.Clear();
-            AppState.a.Reload();
-            Assert.Equal(Hash("kept"), AppState.a.PasswordHash);
-            Assert.True(AppState.a.idle);
-            Assert.Equal(new[] { "mail\u0010cipher" }, AppState.a.locked.Cast<string>());
+            AppState.Default.PasswordHash = "";
+            AppState.Default.idle = false;
+            AppState.Default.locked.Clear();
+            AppState.Default.Reload();
+            Assert.Equal(Hash("kept"), AppState.Default.PasswordHash);
+            Assert.True(AppState.Default.idle);
+            Assert.Equal(new[] { "mail\u0010cipher" }, AppState.Default.locked.Cast<string>());
         }
 
         [Theory]
@@ -253,7 +253,7 @@ namespace The_Passguard.Tests
         [InlineData(false, true)]
         public void IdleTimerHidesTheMainWindowOnlyWhenIdleIsOn(bool idle, bool visible)
         {
-            AppState.a.idle = idle;
+            AppState.Default.idle = idle;
             Main main = ShowMain();
             Invoke(main, "OnDeactivate");
             Assert.Equal(idle, main.IdleTimer.Enabled);
