@@ -27,7 +27,7 @@ namespace ___zalroto
 
         public PasswordForm()
         {
-            Load += new EventHandler(Welcome_Load);
+            Load += new EventHandler(PasswordForm_Load);
             InitializeComponent();
             cryptoProvider = new TripleDESCryptoServiceProvider();
         }
@@ -157,10 +157,10 @@ namespace ___zalroto
             set
             {
                 if (_passwordBox != null)
-                    _passwordBox.KeyPress -= vbKeyPress;
+                    _passwordBox.KeyPress -= PasswordBox_KeyPress;
                 _passwordBox = value;
                 if (_passwordBox != null)
-                    _passwordBox.KeyPress += vbKeyPress;
+                    _passwordBox.KeyPress += PasswordBox_KeyPress;
             }
         }
 
@@ -193,7 +193,7 @@ namespace ___zalroto
             }
         }
 
-        private void Welcome_Load(object sender, EventArgs e)
+        private void PasswordForm_Load(object sender, EventArgs e)
         {
             try
             {
@@ -202,15 +202,14 @@ namespace ___zalroto
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 ProjectData.ClearProjectError();
             }
             AppLifecycle.SaveSettings();
         }
 
-        private void vbKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void PasswordBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            if (Strings.AscW(Conversions.ToString(e.KeyChar)) == 13)
+            if (e.KeyChar == ControlChars.Cr)
             {
                 SubmitButton.PerformClick();
             }
