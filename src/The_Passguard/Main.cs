@@ -28,8 +28,8 @@ namespace The_Passguard
 		private Label _changePasswordTabLabel;
 		private Timer _idleTimer;
 		private ContextMenuStrip _trayMenu;
-		private ToolStripMenuItem _copyPasswordMenuItem;
-		private ToolStripMenuItem _removePasswordMenuItem;
+		private ToolStripMenuItem _openMenuItem;
+		private ToolStripMenuItem _exitMenuItem;
 		private CheckBox _idleCheckBox;
 		private Button _updateButton;
 		private Label _languageLabel;
@@ -135,8 +135,8 @@ namespace The_Passguard
 			ChangePasswordTabLabel = new Label();
 			IdleTimer = new Timer(components);
 			TrayMenu = new ContextMenuStrip(components);
-			CopyPasswordMenuItem = new ToolStripMenuItem();
-			RemovePasswordMenuItem = new ToolStripMenuItem();
+			OpenMenuItem = new ToolStripMenuItem();
+			ExitMenuItem = new ToolStripMenuItem();
 			ChangePasswordPanel = new Panel();
 			NewPasswordTextBox = new TextBox();
 			ConfirmPasswordTextBox = new TextBox();
@@ -322,17 +322,17 @@ namespace The_Passguard
 			ChangePasswordTabLabel.Text = StringDecoder.na("|W^QXZ\u001FO^LLHPM[");
 			IdleTimer.Interval = 360000;
 			TrayMenu.Items.AddRange(new ToolStripItem[2] {
-				CopyPasswordMenuItem,
-				RemovePasswordMenuItem
+				OpenMenuItem,
+				ExitMenuItem
 			});
 			TrayMenu.Name = StringDecoder.na("|PQKZGKrZQJlKMVO\u000E");
 			TrayMenu.Size = new Size(104, 48);
-			CopyPasswordMenuItem.Name = StringDecoder.na("|POFo^LLHPM[kPPSlKMVOrZQJvKZR");
-			CopyPasswordMenuItem.Size = new Size(103, 22);
-			CopyPasswordMenuItem.Text = StringDecoder.na("pOZQ");
-			RemovePasswordMenuItem.Name = StringDecoder.na("mZRPIZo^LLHPM[kPPSlKMVOrZQJvKZR");
-			RemovePasswordMenuItem.Size = new Size(103, 22);
-			RemovePasswordMenuItem.Text = StringDecoder.na("|SPLZ");
+			OpenMenuItem.Name = StringDecoder.na("|POFo^LLHPM[kPPSlKMVOrZQJvKZR");
+			OpenMenuItem.Size = new Size(103, 22);
+			OpenMenuItem.Text = StringDecoder.na("pOZQ");
+			ExitMenuItem.Name = StringDecoder.na("mZRPIZo^LLHPM[kPPSlKMVOrZQJvKZR");
+			ExitMenuItem.Size = new Size(103, 22);
+			ExitMenuItem.Text = StringDecoder.na("|SPLZ");
 			ChangePasswordPanel.Controls.Add(NewPasswordTextBox);
 			ChangePasswordPanel.Controls.Add(ConfirmPasswordTextBox);
 			ChangePasswordPanel.Controls.Add(CurrentPasswordTextBox);
@@ -936,42 +936,42 @@ namespace The_Passguard
 			}
 		}
 
-		internal ToolStripMenuItem CopyPasswordMenuItem
+		internal ToolStripMenuItem OpenMenuItem
 		{
 			get
 			{
-				return _copyPasswordMenuItem;
+				return _openMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				EventHandler value2 = CopyPasswordMenuItem_Click;
-				if (_copyPasswordMenuItem != null) {
-					_copyPasswordMenuItem.Click -= value2;
+				if (_openMenuItem != null) {
+					_openMenuItem.Click -= value2;
 				}
-				_copyPasswordMenuItem = value;
-				if (_copyPasswordMenuItem != null) {
-					_copyPasswordMenuItem.Click += value2;
+				_openMenuItem = value;
+				if (_openMenuItem != null) {
+					_openMenuItem.Click += value2;
 				}
 			}
 		}
 
-		internal ToolStripMenuItem RemovePasswordMenuItem
+		internal ToolStripMenuItem ExitMenuItem
 		{
 			get
 			{
-				return _removePasswordMenuItem;
+				return _exitMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				EventHandler value2 = RemovePasswordMenuItem_Click;
-				if (_removePasswordMenuItem != null) {
-					_removePasswordMenuItem.Click -= value2;
+				if (_exitMenuItem != null) {
+					_exitMenuItem.Click -= value2;
 				}
-				_removePasswordMenuItem = value;
-				if (_removePasswordMenuItem != null) {
-					_removePasswordMenuItem.Click += value2;
+				_exitMenuItem = value;
+				if (_exitMenuItem != null) {
+					_exitMenuItem.Click += value2;
 				}
 			}
 		}
