@@ -1804,8 +1804,8 @@ namespace The_Passguard
 		{
 			tripleDes.Key = GetKeyHash(StringDecoder.na(""));
 			tripleDes.Mode = CipherMode.ECB;
-			byte[] array = Convert.FromBase64String(cipherText);
-			return Encoding.ASCII.GetString(tripleDes.CreateDecryptor().TransformFinalBlock(array, 0, array.Length));
+			byte[] bytes = Convert.FromBase64String(cipherText);
+			return Encoding.ASCII.GetString(tripleDes.CreateDecryptor().TransformFinalBlock(bytes, 0, bytes.Length));
 		}
 
 		private void FormMenu_Click(object sender, EventArgs e)
@@ -2085,25 +2085,24 @@ namespace The_Passguard
 					}
 					return;
 				}
-				decimal num = decimal.One;
-				decimal value = CountNumericUpDown.Value;
-				decimal num2 = num;
-				while (decimal.Compare(num2, value) <= 0) {
-					string text = Conversions.ToString(GeneratePassword());
-					string text2 = EncryptText(text);
+				decimal count = CountNumericUpDown.Value;
+				decimal index = decimal.One;
+				while (decimal.Compare(index, count) <= 0) {
+					string password = Conversions.ToString(GeneratePassword());
+					string cipherText = EncryptText(password);
 					try {
 						ListViewItem listViewItem = new ListViewItem(AccountNameTextBox.Text);
-						listViewItem.SubItems.Add(text);
+						listViewItem.SubItems.Add(password);
 						AccountsListView.Items.AddRange(new ListViewItem[1] {
 							listViewItem
 						});
-						AppState.Default.locked.Add(AccountNameTextBox.Text + StringDecoder.na("\u0010") + text2);
+						AppState.Default.locked.Add(AccountNameTextBox.Text + StringDecoder.na("\u0010") + cipherText);
 					}
 					catch (Exception ex) {
 						ProjectData.SetProjectError(ex);
 						ProjectData.ClearProjectError();
 					}
-					num2 = decimal.Add(num2, decimal.One);
+					index = decimal.Add(index, decimal.One);
 				}
 				if (Operators.CompareString(AppState.Default.Language, StringDecoder.na("ZQ"), false) == 0) {
 					Interaction.MsgBox(StringDecoder.na("o^LLHPM[\u001F\\MZ^KZ[\u001FLJ\\\\ZLLYJSSF\u0011"), MsgBoxStyle.Information, null);
@@ -2115,9 +2114,9 @@ namespace The_Passguard
 					Interaction.MsgBox(StringDecoder.na(""), MsgBoxStyle.Information, null);
 				}
 			}
-			catch (Exception ex3) {
-				ProjectData.SetProjectError(ex3);
-				Interaction.MsgBox(ex3.Message, MsgBoxStyle.Critical, null);
+			catch (Exception ex) {
+				ProjectData.SetProjectError(ex);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -2180,19 +2179,18 @@ namespace The_Passguard
 			if (AppState.Default.locked.Count != 0) {
 				StringEnumerator enumerator = AppState.Default.locked.GetEnumerator();
 				while (enumerator.MoveNext()) {
-					string current = enumerator.Current;
-					string expression = current;
+					string entry = enumerator.Current;
 					char[] separator = new char[1] {
 						StringDecoder.na("\u0010")[0]
 					};
-					string[] array = expression.Split(separator, 2);
-					string text = array[0];
-					string cipherText = array[1];
-					string text2 = DecryptText(cipherText);
-					ListViewItem value = new ListViewItem(text);
-					value.SubItems.Add(text2);
+					string[] parts = entry.Split(separator, 2);
+					string account = parts[0];
+					string cipherText = parts[1];
+					string password = DecryptText(cipherText);
+					ListViewItem item = new ListViewItem(account);
+					item.SubItems.Add(password);
 					AccountsListView.Items.AddRange(new ListViewItem[1] {
-						value
+						item
 					});
 				}
 			}
